@@ -1,12 +1,13 @@
 using UnityEngine;
 
 /// <summary>
-/// Timer never resets, so after count seconds Play is called again on every frame.
+/// Plays the animation once, when the timer passes count seconds.
 /// </summary>
 public class AnimationDelay : MonoBehaviour {
 
     //time delay in seconds
     private float timer = 0;
+    private bool played;
     public float count = 0;
     //animation name in Unity Inspector
     public string animationName;
@@ -20,7 +21,9 @@ public class AnimationDelay : MonoBehaviour {
         //starts timer
         timer += Time.deltaTime;
         //plays animation after timer ticks to the time specified
-        if (timer > count)
+        if (timer > count && !played) {
+            played = true;
             animation.Play(animationName);
+        }
     }
 }
